@@ -55,9 +55,18 @@ namespace SQLServerDaoSpWriter
 		}
 
 
+		/// <summary>
+		/// Reads the licence number from the first line of License.txt beside the program.
+		/// Without that file the number stays as it is.
+		/// </summary>
 		public void getLicenseNumberFromFile()
 
 		{
+			string file=System.IO.Path.Combine(Application.StartupPath,"License.txt");
+			if(System.IO.File.Exists(file))
+			{
+				strLicenseNumber=System.IO.File.ReadAllText(file).Split('\n')[0].Trim();
+			}
 		}
 
 
