@@ -287,7 +287,7 @@ namespace SQLServerDaoSpWriter
 		     this._tran = false;
 		   }
 
-		   if(checkBoxSPTranIsolationLevel.Checked)
+		   if(checkBoxSPTranIsolationLevel.Checked & !string.IsNullOrWhiteSpace(startIsolation))
 		   {
 		     this._sptranisolation = true;
 		   }
@@ -296,7 +296,7 @@ namespace SQLServerDaoSpWriter
 		     this._sptranisolation = false;
 		   }
 
-		   if(checkBoxServerTranIsolationLevel.Checked)
+		   if(checkBoxServerTranIsolationLevel.Checked & !string.IsNullOrWhiteSpace(endIsolation))
 		   {
 		     this._servertranisolation = true;
 		   }

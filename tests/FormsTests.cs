@@ -37,6 +37,8 @@ namespace SQLServerDaoSpWriter.Tests
 			Check(form,"checkBoxEncrypt");
 			Check(form,"checkBoxSPTranIsolationLevel");
 			((ComboBox)form.Controls["comboBoxSPTranIsolationLevel"]).SelectedIndex=3;
+			Check(form,"checkBoxServerTranIsolationLevel");
+			((ComboBox)form.Controls["comboBoxServerTranIsolationLevel"]).SelectedIndex=-1;
 			Click(form,"buttonOK");
 
 			Assert.Equal("appuser",frmSQLServerStoredProcMain._dbUser);
@@ -63,10 +65,14 @@ namespace SQLServerDaoSpWriter.Tests
 			form=ShowOptions();
 			Check(form,"checkBoxDbUserName");
 			form.Controls["textBoxDatabaseUser"].Text="   ";
+			Check(form,"checkBoxSPTranIsolationLevel");
+			((ComboBox)form.Controls["comboBoxSPTranIsolationLevel"]).SelectedIndex=-1;
 			Click(form,"buttonOK");
 
 			Assert.False(frmSQLServerStoredProcMain._userChecked);
 			Assert.Null(frmSQLServerStoredProcMain._dbUser);
+			Assert.False(frmSQLServerStoredProcMain._sptranisolation);
+			Assert.Null(frmSQLServerStoredProcMain._startTransIsolation);
 		}
 
 		[Fact]
