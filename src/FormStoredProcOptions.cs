@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace SQLServerDaoSpWriter
 {
 	/// <summary>
-	/// System.Windows.Forms.Form
+	/// The dialog where the stored-procedure options are chosen.
 	/// </summary>
 	public partial class FormStoredProcOptions:Form
 	{
