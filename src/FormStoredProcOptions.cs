@@ -190,8 +190,7 @@ namespace SQLServerDaoSpWriter
 		/// </summary>
 		private void CheckSettings()
 		{
-		   string user=null;
-		   user=textBoxDatabaseUser.Text;
+		   string user=textBoxDatabaseUser.Text;
 
 		   string startIsolation=null;
 		   // SelectedItem is null when nothing is selected. The Load handler preselects index 0,
